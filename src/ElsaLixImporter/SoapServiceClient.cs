@@ -3,8 +3,6 @@ namespace Branonor.ElsaLix.AddOns.TestRailImporter.SpiraSoapService
     /// <summary>
     /// Represents the client proxy class
     /// </summary>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class SoapServiceClient : System.ServiceModel.ClientBase<ISoapService>, ISoapService
     {
         public void SourceCode_RetrieveFilesForArtifactAsync(RemoteCredentials credentials, int projectId, string branchId, int artifactTypeId, int artifactId)

@@ -6,8 +6,6 @@ using System.Threading;
 
 namespace Branonor.ElsaLix.AddOns.TestRailImporter.SpiraSoapService
 {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class SoapServiceClient : System.ServiceModel.ClientBase<ISoapService>, ISoapService
     {
         private void OnRelease_CreateWorkflowTransitionCompleted(object state)

@@ -2,8 +2,6 @@ using System;
 
 namespace Branonor.ElsaLix.AddOns.TestRailImporter.SpiraSoapService
 {
-    [System.Diagnostics.DebuggerStepThrough()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class SoapServiceClient : System.ServiceModel.ClientBase<ISoapService>, ISoapService
     {
 

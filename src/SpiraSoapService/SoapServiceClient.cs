@@ -1,6 +1,4 @@
 namespace Branonor.ElsaLix.AddOns.TestRailImporter.SpiraSoapService {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class SoapServiceClient : System.ServiceModel.ClientBase<ISoapService>, ISoapService {
         private System.IAsyncResult OnBeginCapability_Create(object[] inValues, System.AsyncCallback callback, object asyncState) {
             RemoteCredentials credentials = ((RemoteCredentials)(inValues[0]));

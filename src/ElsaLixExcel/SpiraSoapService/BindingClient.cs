@@ -1,6 +1,4 @@
 namespace Branonor.ElsaLix.AddOns.TestRailImporter.SpiraSoapService {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class SoapServiceClient : System.ServiceModel.ClientBase<ISoapService>, ISoapService {
         
         public void Document_AddTypeAsync(RemoteCredentials credentials, int projectTemplateId, RemoteDocumentType remoteDocumentType, object userState) {

@@ -1,6 +1,4 @@
 namespace Branonor.ElsaLix.AddOns.TestRailImporter.SpiraSoapService {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class SoapServiceClient : System.ServiceModel.ClientBase<ISoapService>, ISoapService {
 
         public void TestSet_DeleteParameterAsync(RemoteCredentials credentials, int projectId, RemoteTestSetParameter remoteTestSetParameter, object userState) {

@@ -6,8 +6,6 @@ namespace Branonor.ElsaLix.AddOns.TestRailImporter.SpiraSoapService
     ///<remarks>
     /// Version:5.6.2.0
     ///</remarks>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class SoapServiceClient : System.ServiceModel.ClientBase<ISoapService>, ISoapService
     {
     

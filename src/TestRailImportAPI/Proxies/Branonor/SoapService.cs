@@ -1,7 +1,5 @@
 namespace Branonor.ElsaLix.AddOns.TestRailImporter.SpiraSoapService {
     /// <remarks/>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class SoapServiceClient : System.ServiceModel.ClientBase<ISoapService>, ISoapService {
         /// <remarks/>
         public void Build_RetrieveByIdAsync(RemoteCredentials credentials, int projectId, int incidentId, int buildId) {

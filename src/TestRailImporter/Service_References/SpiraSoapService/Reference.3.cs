@@ -1,6 +1,4 @@
 namespace Branonor.ElsaLix.AddOns.TestRailImporter.SpiraSoapService {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class SoapServiceClient : System.ServiceModel.ClientBase<ISoapService>, ISoapService {
         public void Project_DeleteAsync(RemoteCredentials credentials, int projectId, object userState) {
             if ((this.onBeginProject_DeleteDelegate == null)) {

@@ -1,6 +1,4 @@
 namespace Branonor.ElsaLix.AddOns.TestRailImporter.SpiraSoapService {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class SoapServiceClient : System.ServiceModel.ClientBase<ISoapService>, ISoapService {
         private void OnSystemCustomProperty_AddCustomListValuesCompleted(object state) {
             if ((this.SystemCustomProperty_AddCustomListValuesCompleted != null)) {

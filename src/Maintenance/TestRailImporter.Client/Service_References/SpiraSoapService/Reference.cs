@@ -1,8 +1,6 @@
 namespace Branonor.ElsaLix.AddOns.TestRailImporter.SpiraSoapService {
 
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class SoapServiceClient : System.ServiceModel.ClientBase<Branonor.ElsaLix.AddOns.TestRailImporter.SpiraSoapService.ISoapService>, Branonor.ElsaLix.AddOns.TestRailImporter.SpiraSoapService.ISoapService {
 
         private void OnSystem_ProcessNotificationsCompleted(object state) {

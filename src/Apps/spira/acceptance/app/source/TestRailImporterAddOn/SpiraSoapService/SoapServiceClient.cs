@@ -6,8 +6,6 @@ namespace Branonor.ElsaLix.AddOns.TestRailImporter.SpiraSoapService
     using System.ServiceModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [DebuggerStepThroughAttribute()]
     public partial class SoapServiceClient : System.ServiceModel.ClientBase<ISoapService>, ISoapService
     {
         public RemoteTestConfigurationSet[] TestConfiguration_RetrieveSets(RemoteCredentials credentials, int projectId)

@@ -1,0 +1,2 @@
+namespace Branonor.ElsaLix.AddOns.TestRailImporter.Properties {
+}
