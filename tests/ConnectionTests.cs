@@ -1,5 +1,5 @@
 using System;
-using System.Linq;
+using System.Reflection;
 using System.ServiceModel;
 using System.Threading.Tasks;
 
@@ -35,22 +35,24 @@ namespace Branonor.ElsaLix.AddOns.TestRailImporter.Tests
         }
 
         [Fact]
-        public void AsyncCallsRaiseTheirCompletedEventWithTheAnswerOrTheRefusal()
+        public async Task AsyncCallsRaiseTheirCompletedEventWithTheAnswerOrTheRefusal()
         {
             var answered = new TaskCompletionSource<Project_CreateCompletedEventArgs>();
             Spira.Project_CreateCompleted += (sender, e) => answered.SetResult(e);
             Spira.Project_CreateAsync(Credentials, new RemoteProject { Name = "Async" }, null, "state");
-            Assert.True(answered.Task.Wait(TimeSpan.FromSeconds(30)));
-            Assert.Null(answered.Task.Result.Error);
-            Assert.Equal("state", answered.Task.Result.UserState);
-            Assert.Equal("Async", answered.Task.Result.Result.Name);
+            Assert.Same(answered.Task, await Task.WhenAny(answered.Task, Task.Delay(TimeSpan.FromSeconds(30))));
+            Project_CreateCompletedEventArgs created = await answered.Task;
+            Assert.Null(created.Error);
+            Assert.Equal("state", created.UserState);
+            Assert.Equal("Async", created.Result.Name);
 
             var refused = new TaskCompletionSource<Connection_Authenticate1CompletedEventArgs>();
             Spira.Connection_Authenticate1Completed += (sender, e) => refused.SetResult(e);
             Spira.Connection_Authenticate1Async(SpiraFixture.UserName, "wrong", "Tests");
-            Assert.True(refused.Task.Wait(TimeSpan.FromSeconds(30)));
-            Assert.IsType<FaultException>(refused.Task.Result.Error);
-            Assert.ThrowsAny<Exception>(() => refused.Task.Result.Result);
+            Assert.Same(refused.Task, await Task.WhenAny(refused.Task, Task.Delay(TimeSpan.FromSeconds(30))));
+            Connection_Authenticate1CompletedEventArgs refusal = await refused.Task;
+            Assert.IsType<FaultException>(refusal.Error);
+            Assert.IsType<FaultException>(Assert.Throws<TargetInvocationException>(() => refusal.Result).InnerException);
         }
 
         [Fact]

@@ -1,4 +1,3 @@
-using System.Linq;
 
 using Branonor.ElsaLix.AddOns.TestRailImporter.SpiraSoapService;
 using Xunit;

@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 
 using Branonor.ElsaLix.AddOns.TestRailImporter.SpiraSoapService;
 using Xunit;
