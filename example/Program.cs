@@ -44,7 +44,7 @@ namespace Example
             Console.WriteLine("Project {0}: {1}", project.ProjectId, project.Name);
             Console.WriteLine("Requirement {0}: {1}", requirement.RequirementId, requirement.Name);
             Console.WriteLine("Test case {0}: {1}", testCase.TestCaseId, testCase.Name);
-            Console.WriteLine("Incident {0}: {1} ({2}, created {3:u})", incident.IncidentId, incident.Name, incident.Description, incident.CreationDate);
+            Console.WriteLine("Incident {0}: {1} ({2}, created {3:yyyy-MM-dd HH:mm})", incident.IncidentId, incident.Name, incident.Description, incident.CreationDate);
             spira.Close();
             return 0;
         }

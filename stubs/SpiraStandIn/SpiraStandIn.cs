@@ -97,9 +97,10 @@ namespace SpiraStandIn
         {
             lock (records)
             {
-                if (IdMember(record.GetType()) != null && IdMember(record.GetType()).PropertyType == typeof(int?) && IdOf(record) == null)
+                PropertyInfo id = IdMember(record.GetType());
+                if (id != null && id.PropertyType == typeof(int?) && id.GetValue(record) == null)
                 {
-                    IdMember(record.GetType()).SetValue(record, ++lastId);
+                    id.SetValue(record, ++lastId);
                 }
                 records.Add(record);
             }
