@@ -232,13 +232,14 @@ namespace SpiraStandIn
                     given.AddRange(args[p.Position] is Array ? ((Array)args[p.Position]).Cast<object>() : new[] { args[p.Position] });
                 }
                 given.RemoveAll(r => r == null);
+                if (verb == "Subscribe" || verb == "Unsubscribe")
+                {
+                    given.Add(FromArgs(RecordTypes.First(t => t.Name.EndsWith(prefix)), ps, args));
+                }
+                string key = ps.Where(p => p.ParameterType == typeof(int) || p.ParameterType == typeof(string)).Select(p => Convert.ToString(args[p.Position])).LastOrDefault();
 
                 if (verb == "Create" || verb == "Add" || verb == "Record" || verb == "Post" || verb == "Save" || verb == "Subscribe")
                 {
-                    if (given.Count == 0 && verb == "Subscribe")
-                    {
-                        given.Add(FromArgs(RecordTypes().First(t => t.Name.EndsWith(prefix)), ps, args));
-                    }
                     if (given.Count == 0 && IsRecord(et))
                     {
                         int[] ids = args.OfType<int[]>().FirstOrDefault();
@@ -271,10 +272,6 @@ namespace SpiraStandIn
 
                 if (verb == "Delete" || verb == "Remove" || verb == "Unsubscribe")
                 {
-                    if (verb == "Unsubscribe")
-                    {
-                        given.Add(FromArgs(RecordTypes().First(t => t.Name.EndsWith(prefix)), ps, args));
-                    }
                     foreach (object record in given)
                     {
                         records.RemoveAll(r => Same(r, record));
@@ -308,7 +305,7 @@ namespace SpiraStandIn
 
                 if (verb == "Count")
                 {
-                    Type counted = RecordTypes().First(t => t.Name == "Remote" + prefix);
+                    Type counted = RecordTypes.First(t => t.Name == "Remote" + prefix);
                     return Convert.ChangeType(Matching(counted, ps, args).Count(), rt);
                 }
                 if (rt.IsArray && IsRecord(et))
@@ -319,16 +316,14 @@ namespace SpiraStandIn
                 {
                     if (op.Name.Contains("ById"))
                     {
-                        ParameterInfo key = ps.Last(p => p.ParameterType == typeof(int) || p.ParameterType == typeof(string));
-                        return records.FirstOrDefault(r => r.GetType() == rt && Convert.ToString(IdOf(r)) == Convert.ToString(args[key.Position]));
+                        return records.FirstOrDefault(r => r.GetType() == rt && Convert.ToString(IdOf(r)) == key);
                     }
                     return Matching(rt, ps, args).FirstOrDefault();
                 }
                 if (rt == typeof(byte[]))
                 {
-                    ParameterInfo key = ps.Last(p => p.ParameterType == typeof(int) || p.ParameterType == typeof(string));
                     byte[] data;
-                    return files.TryGetValue(Convert.ToString(args[key.Position]), out data) ? data : new byte[0];
+                    return files.TryGetValue(key, out data) ? data : new byte[0];
                 }
                 return Default(rt, verb);
             }
@@ -347,10 +342,7 @@ namespace SpiraStandIn
             return noun == "" || noun == "Definition" ? recordName.Contains(prefix) : recordName.EndsWith(noun);
         }
 
-        static IEnumerable<Type> RecordTypes()
-        {
-            return typeof(ISoapService).Assembly.GetTypes().Where(IsRecord);
-        }
+        static readonly Type[] RecordTypes = typeof(ISoapService).Assembly.GetTypes().Where(IsRecord).ToArray();
 
         static bool IsRecord(Type type)
         {
